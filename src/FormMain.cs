@@ -13,6 +13,10 @@ namespace ImaginaryWafer
         /// The 1×1 placeholder lets copy and save work before the first drawing.
         /// </summary>
         Bitmap bitmap = new Bitmap(1, 1);
+        /// <summary>
+        /// クリップボードへ渡した複製。貼り付けの際に読まれるため、次のコピーまで残す
+        /// </summary>
+        Bitmap bitmapClipboard;
 
         public FormMain()
         {
@@ -240,7 +244,19 @@ namespace ImaginaryWafer
                 }
             }
 
-            // イメージ表示
+            // 描画オブジェクトの解放
+            g.Dispose();
+            brushBackColor.Dispose();
+            brushWaferFillColor.Dispose();
+            brushChipFillColor.Dispose();
+            brushFontColor.Dispose();
+            brushDefectFillColor.Dispose();
+            penWaferLineColor.Dispose();
+            penChipLineColor.Dispose();
+            penDefectLineColor.Dispose();
+
+            // 前回のイメージを解放して表示
+            pictureBox.Image?.Dispose();
             pictureBox.Image = bitmap;
 
             // チップ数の表示
@@ -251,7 +267,7 @@ namespace ImaginaryWafer
             {
                 msg = msg + "   良品チップ：" + (chipNo - defectCount).ToString() + "個";
                 msg = msg + "   欠陥チップ：" + defectCount.ToString() + "個";
-                msg = msg + "   良品率：" + ((chipNo - defectCount) * 100.0f / chipNo).ToString("0.00") + "%";
+                msg = msg + "   良品率：" + (chipNo == 0 ? 0.0f : (chipNo - defectCount) * 100.0f / chipNo).ToString("0.00") + "%";
             }
 
             // With defects off, only the total is shown.
@@ -303,10 +319,13 @@ namespace ImaginaryWafer
 
         private void btnCopy_Click(object sender, EventArgs e)
         {
-            // 32bppArgb形式の複製をクリップボードへ渡す
-            Clipboard.SetImage(bitmap.Clone(
+            // 32bppArgb形式の複製をクリップボードへ渡し、前回渡した複製を解放する
+            Bitmap previous = bitmapClipboard;
+            bitmapClipboard = bitmap.Clone(
                 new Rectangle(0, 0, bitmap.Width, bitmap.Height),
-                PixelFormat.Format32bppArgb));
+                PixelFormat.Format32bppArgb);
+            Clipboard.SetImage(bitmapClipboard);
+            previous?.Dispose();
             MessageBox.Show("イメージをクリップボードにコピーしました。", "完了", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
 
@@ -320,31 +339,40 @@ namespace ImaginaryWafer
             if ( sfd.ShowDialog() == DialogResult.OK )
             {
                 // 拡張子別に保存
-                switch ( Path.GetExtension(sfd.FileName) )
+                try
                 {
-                    case ".png":
-                        bitmap.Save(sfd.FileName, ImageFormat.Png);
-                        break;
+                    switch ( Path.GetExtension(sfd.FileName).ToLowerInvariant() )
+                    {
+                        case ".png":
+                            bitmap.Save(sfd.FileName, ImageFormat.Png);
+                            break;
 
-                    case ".bmp":
-                        bitmap.Save(sfd.FileName, ImageFormat.Bmp);
-                        break;
+                        case ".bmp":
+                            bitmap.Save(sfd.FileName, ImageFormat.Bmp);
+                            break;
 
-                    case ".jpg":
-                        bitmap.Save(sfd.FileName, ImageFormat.Jpeg);
-                        break;
+                        case ".jpg":
+                            bitmap.Save(sfd.FileName, ImageFormat.Jpeg);
+                            break;
 
-                    case ".gif":
-                        bitmap.Save(sfd.FileName, ImageFormat.Gif);
-                        break;
+                        case ".gif":
+                            bitmap.Save(sfd.FileName, ImageFormat.Gif);
+                            break;
 
-                    case ".tiff":
-                        bitmap.Save(sfd.FileName, ImageFormat.Tiff);
-                        break;
+                        case ".tiff":
+                            bitmap.Save(sfd.FileName, ImageFormat.Tiff);
+                            break;
 
-                    default:
-                        MessageBox.Show("ファイル拡張子が保存対象外です。", "中止", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                        return;
+                        default:
+                            MessageBox.Show("ファイル拡張子が保存対象外です。", "中止", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                            return;
+                    }
+                }
+                catch ( Exception )
+                {
+                    // 書き込めない場所などで保存に失敗した場合
+                    MessageBox.Show("イメージの保存に失敗しました。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
                 }
 
                 // 保存完了通知
